@@ -10,6 +10,9 @@ namespace SQLHelper
     /// </summary>
     public class ClsCN
     {
+        // Read once, in the type's initializer: Mono's first read of the config file is not safe
+        // from two threads at once.
+        private static readonly ConnectionStringSettingsCollection ConnectionStrings = ConfigurationManager.ConnectionStrings;
         private readonly string ConnectionName;
 
         public ClsCN() : this("ClsCN")
@@ -23,7 +26,7 @@ namespace SQLHelper
 
         private SqlConnection NewConnection()
         {
-            return new SqlConnection(ConfigurationManager.ConnectionStrings[ConnectionName].ConnectionString);
+            return new SqlConnection(ConnectionStrings[ConnectionName].ConnectionString);
         }
 
         /// <summary>
