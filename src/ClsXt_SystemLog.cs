@@ -62,8 +62,8 @@ namespace BLL
                 // Rows belonging to the entry itself are excluded, so an entry can keep its own
                 // number when re-saved.
                 Sql = "Select HItemID from Xt_SystemLog Where HItemID<>'" + sItemID + "' and HNumber='" + safeNumber + "'";
-                // Any failure, including a failed query, is caught below and reported as false,
-                // the same answer as "no duplicate".
+                // Any failure, including a failed query, is caught below and reported as true, so
+                // that an unchecked number is not saved as if it were free.
                 RsTmp = oCN.RunProcReturn(Sql, "Xt_SystemLog");
                 if ((RsTmp.Tables[0].Rows.Count) == 0)
                     return false;
@@ -72,7 +72,7 @@ namespace BLL
             }
             catch (Exception )
             {
-                return false;
+                return true;
             }
         }
     }

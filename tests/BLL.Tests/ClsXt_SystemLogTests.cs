@@ -1,6 +1,8 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
+using DAL;
 using SQLHelper;
 using Xunit;
 
@@ -35,9 +37,18 @@ namespace BLL.Tests
         }
 
         [Fact]
+        public void HavSameNumberTakesAFailedQueryAsADuplicate()
+        {
+            // The K3 database has no Xt_SystemLog, so the query fails there.
+            ClsXt_SystemLog Log = new ClsXt_SystemLog();
+            typeof(ClsXt_SystemLog).GetField("oCN", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Log, new ClsCNK3());
+            Assert.True(Log.HavSameNumber(9, "WMS-009"));
+        }
+
+        [Fact]
         public void AFailedStatementReachesTheCaller()
         {
-            // DeleteByID and HavSameNumber turn this exception into false.
+            // DeleteByID turns this exception into false, HavSameNumber into true.
             Assert.Throws<SqlException>(() => new ClsCN().RunProc("Delete from h_v_No_Such_View"));
         }
     }
