@@ -21,7 +21,7 @@ namespace BLL
         }
         SQLHelper.ClsCN oCN = new SQLHelper.ClsCN();
         public long id;
-        public DateTime GeginDate;
+        public DateTime BeginDate;
         public string userid;
         public string WorkstationName;
         public string WorkList;
